@@ -1,0 +1,6 @@
+[System.Serializable]
+public class ConditionalDialogue
+{
+    public string Flag;
+    public string DialogueBlock;
+}

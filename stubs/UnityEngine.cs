@@ -1,0 +1,7 @@
+// Stand-in for the Unity engine, which is not on this machine.
+namespace UnityEngine
+{
+    public class MonoBehaviour { }
+
+    public class SerializeField : System.Attribute { }
+}
